@@ -12,7 +12,7 @@ mkdir -p "/Program Files/Internet Explorer"
 cp stubs/iexplore.exe "/Program Files/Internet Explorer/iexplore.exe"
 export PATH="$PWD/stubs:$PATH"
 mono stubs/Sites/bin/Debug/net48/Sites.exe "$SITES_PORT" &
-trap "kill $!" EXIT
+trap "kill $! 2>/dev/null || true" EXIT
 until (echo > "/dev/tcp/127.0.0.1/$SITES_PORT") 2>/dev/null; do sleep 0.2; done
 export http_proxy=http://127.0.0.1:$SITES_PORT
 case "$1" in

@@ -31,6 +31,7 @@ namespace Movie_S_P
         {
             if (textBoxItem1.TextBox.Text != "")
             {
+                severNo = 0;
                 bar1.Enabled = false;
                 listViewEx1.Items.Clear();
                 string str = webConect.GetSearchListPage(textBoxItem1.TextBox.Text.Trim());
@@ -288,7 +289,7 @@ namespace Movie_S_P
         }
         private void buttonItem18_Click(object sender, EventArgs e)
         {
-
+            severNo = 0;
             listViewEx1.Items.Clear();
             string str = webConect.GetWebContent("http://www.dygod.cn/plus/search.php?kwtype=0&keyword=1024%B7%D6%B1%E6%C2%CA&searchtype=titlekeyword&channeltype=0&orderby=&kwtype=0&pagesize=1000&typeid=0");
             str = Reg.TrimString(str);
@@ -319,6 +320,7 @@ namespace Movie_S_P
         {
             if (textBoxItem1.TextBox.Text != "" && e.KeyChar == 13)
             {
+                severNo = 0;
                 bar1.Enabled = false;
                 listViewEx1.Items.Clear();
                 string str = webConect.GetSearchListPage(textBoxItem1.TextBox.Text.Trim());
@@ -522,6 +524,7 @@ namespace Movie_S_P
             string str;
             if (currenMenu != null)
             {
+                currentPage = 0;
                 if (severNo == 0)
                 {
                     str = currenMenu + "/" + pageList[0];
@@ -662,6 +665,7 @@ namespace Movie_S_P
         {
             if (textBoxItem2.TextBox.Text != "")
             {
+                severNo = 1;
                 bar1.Enabled = false;
                 listViewEx1.Items.Clear();
                 string str = webConect.GetSearchListPageT(textBoxItem2.TextBox.Text.Trim());
@@ -748,7 +752,7 @@ namespace Movie_S_P
                     pageCount = pageCount / 50 + 1;
                 }
 
-                pageNum = pageCount;
+                pageNum = pageCount - 1;
                 try
                 {
                     string str1 = tempStr.Substring(tempStr.IndexOf('&'), tempStr.Length - tempStr.IndexOf("&"));
@@ -896,7 +900,7 @@ namespace Movie_S_P
         private void buttonItem53_Click(object sender, EventArgs e)
         {
             currentPage = 0;
-            getListQ("http://www.hiqvod.com/index.asp?keyword="+System.Web.HttpUtility.UrlEncode(textBoxItem3.TextBox.Text.Trim(), System.Text.Encoding.Default));
+            getListQ("http://www.hiqvod.com/index.asp?pageid=1&keyword="+System.Web.HttpUtility.UrlEncode(textBoxItem3.TextBox.Text.Trim(), System.Text.Encoding.Default));
         }
 
         private void textBoxItem3_KeyPress(object sender, KeyPressEventArgs e)
@@ -904,7 +908,7 @@ namespace Movie_S_P
             if (textBoxItem3.TextBox.Text != "" && e.KeyChar == 13)
             {
                 currentPage = 0;
-                getListQ("http://www.hiqvod.com/index.asp?keyword=" + System.Web.HttpUtility.UrlEncode(textBoxItem3.TextBox.Text.Trim(), System.Text.Encoding.Default));
+                getListQ("http://www.hiqvod.com/index.asp?pageid=1&keyword=" + System.Web.HttpUtility.UrlEncode(textBoxItem3.TextBox.Text.Trim(), System.Text.Encoding.Default));
             }
         }
 

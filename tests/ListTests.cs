@@ -1,5 +1,8 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using NUnit.Framework;
@@ -190,19 +193,35 @@ namespace Movie_S_P.Tests
         [Test]
         public void LoadingCircleSpinsWhileAPageLoads()
         {
+            // A site that answers only once the test has seen the loading circle turn.
+            TcpListener site = new TcpListener(IPAddress.Loopback, 0);
+            site.Start();
+            IWebProxy sites = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)site.LocalEndpoint).Port);
             bool spinning = false;
-            EventHandler look = delegate
+            System.Windows.Forms.Timer look = new System.Windows.Forms.Timer { Interval = 50 };
+            look.Tick += delegate
             {
                 spinning |= Application.OpenForms.OfType<status>().Any(s => s.Visible && Get<CControls.LoadingCircle>(s, "loadingCircle1").Active);
+                if (spinning && site.Pending())
+                {
+                    using (TcpClient client = site.AcceptTcpClient())
+                    {
+                        byte[] answer = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: 6\r\n\r\n<html>");
+                        client.GetStream().Write(answer, 0, answer.Length);
+                    }
+                }
             };
-            Application.Idle += look;
+            look.Start();
             try
             {
                 Click("buttonItem14");
             }
             finally
             {
-                Application.Idle -= look;
+                look.Dispose();
+                site.Stop();
+                WebRequest.DefaultWebProxy = sites;
             }
             Assert.That(spinning, Is.True);
             Assert.That(Application.OpenForms.OfType<status>(), Is.Empty);
