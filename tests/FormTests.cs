@@ -27,7 +27,6 @@ namespace Movie_S_P.Tests
         public void OpenForm()
         {
             File.Delete(StubsLog);
-            File.Delete(Path.Combine(SitesState, "version.txt"));
             form = new Form1();
             form.Show();
         }
@@ -36,6 +35,7 @@ namespace Movie_S_P.Tests
         public void CloseForm()
         {
             form.Dispose();
+            File.Delete(Path.Combine(SitesState, "version.txt"));
         }
 
         protected static T Get<T>(object owner, string field)

@@ -81,7 +81,7 @@ namespace DevComponents.DotNetBar
 
     public class ButtonItem : BaseItem
     {
-        public ButtonItem() : base(new Button { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink }, null)
+        public ButtonItem() : base(new Button { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Margin = new Padding(1) }, null)
         {
             Control.Click += delegate { RaiseClick(); };
         }
@@ -248,19 +248,28 @@ namespace DevComponents.DotNetBar
         public Size MinimumSize { get; set; }
     }
 
-    /// <summary>Shows its Items in order under the bar's Text as caption.</summary>
-    public class Bar : GroupBox, ISupportInitialize
+    /// <summary>Shows its Items in order, as wide and high as they need.</summary>
+    public class Bar : Panel, ISupportInitialize
     {
+        private readonly FlowLayoutPanel itemsPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
+
         public Bar()
         {
-            FlowLayoutPanel itemsPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
             Controls.Add(itemsPanel);
+            AutoSize = true;
+            AutoSizeMode = AutoSizeMode.GrowAndShrink;
             Items = new SubItemsCollection(itemsPanel);
         }
 
         public SubItemsCollection Items { get; private set; }
         public eDotNetBarStyle Style { get; set; }
         public eTabStripAlignment DockTabAlignment { get; set; }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size items = itemsPanel.GetPreferredSize(Size.Empty);
+            return new Size(items.Width + Width - DisplayRectangle.Width, items.Height + Height - itemsPanel.Height);
+        }
 
         public void BeginInit()
         {
@@ -271,8 +280,18 @@ namespace DevComponents.DotNetBar
         }
     }
 
+    /// <summary>A bar with its Text as caption under the items.</summary>
     public class RibbonBar : Bar
     {
+        private readonly Label caption = new Label { Dock = DockStyle.Bottom, TextAlign = ContentAlignment.MiddleCenter };
+
+        public RibbonBar()
+        {
+            BorderStyle = BorderStyle.FixedSingle;
+            Controls.Add(caption);
+        }
+
+        public override string Text { get { return caption.Text; } set { caption.Text = value; } }
         public bool AutoOverflowEnabled { get; set; }
     }
 
