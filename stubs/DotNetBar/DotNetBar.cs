@@ -248,20 +248,24 @@ namespace DevComponents.DotNetBar
         public Size MinimumSize { get; set; }
     }
 
-    /// <summary>Shows its Items in order, as wide and high as they need.</summary>
+    /// <summary>Shows its Items in order above its Text as caption, as wide and high as they need.</summary>
     public class Bar : Panel, ISupportInitialize
     {
         private readonly FlowLayoutPanel itemsPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
+        private readonly Label caption = new Label { Dock = DockStyle.Bottom, TextAlign = ContentAlignment.MiddleCenter };
 
         public Bar()
         {
             Controls.Add(itemsPanel);
+            Controls.Add(caption);
+            caption.Height = caption.PreferredHeight;
             AutoSize = true;
             AutoSizeMode = AutoSizeMode.GrowAndShrink;
             Items = new SubItemsCollection(itemsPanel);
         }
 
         public SubItemsCollection Items { get; private set; }
+        public override string Text { get { return caption.Text; } set { caption.Text = value; } }
         public eDotNetBarStyle Style { get; set; }
         public eTabStripAlignment DockTabAlignment { get; set; }
 
@@ -280,18 +284,13 @@ namespace DevComponents.DotNetBar
         }
     }
 
-    /// <summary>A bar with its Text as caption under the items.</summary>
     public class RibbonBar : Bar
     {
-        private readonly Label caption = new Label { Dock = DockStyle.Bottom, TextAlign = ContentAlignment.MiddleCenter };
-
         public RibbonBar()
         {
             BorderStyle = BorderStyle.FixedSingle;
-            Controls.Add(caption);
         }
 
-        public override string Text { get { return caption.Text; } set { caption.Text = value; } }
         public bool AutoOverflowEnabled { get; set; }
     }
 
