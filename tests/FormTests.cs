@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -103,6 +104,21 @@ namespace Movie_S_P.Tests
         protected static void Press(Form box, string button)
         {
             box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+        }
+
+        /// <summary>Runs the action with the program's requests going through the given proxy instead of the sites.</summary>
+        protected static void ThroughProxy(string proxy, Action action)
+        {
+            IWebProxy sites = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy(proxy);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = sites;
+            }
         }
 
         /// <summary>

@@ -196,8 +196,6 @@ namespace Movie_S_P.Tests
             // A site that answers only once the test has seen the loading circle turn.
             TcpListener site = new TcpListener(IPAddress.Loopback, 0);
             site.Start();
-            IWebProxy sites = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)site.LocalEndpoint).Port);
             bool spinning = false;
             System.Windows.Forms.Timer look = new System.Windows.Forms.Timer { Interval = 50 };
             look.Tick += delegate
@@ -215,13 +213,12 @@ namespace Movie_S_P.Tests
             look.Start();
             try
             {
-                Click("buttonItem14");
+                ThroughProxy("http://127.0.0.1:" + ((IPEndPoint)site.LocalEndpoint).Port, () => Click("buttonItem14"));
             }
             finally
             {
                 look.Dispose();
                 site.Stop();
-                WebRequest.DefaultWebProxy = sites;
             }
             Assert.That(spinning, Is.True);
             Assert.That(Application.OpenForms.OfType<status>(), Is.Empty);

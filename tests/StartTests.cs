@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using NUnit.Framework;
@@ -25,16 +24,7 @@ namespace Movie_S_P.Tests
         public void UpdateCheckOffersOnlyANewerVersion()
         {
             Answering(() => new Form1().Dispose());
-            IWebProxy sites = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
-            try
-            {
-                Answering(() => new Form1().Dispose());
-            }
-            finally
-            {
-                WebRequest.DefaultWebProxy = sites;
-            }
+            ThroughProxy("http://127.0.0.1:9", () => Answering(() => new Form1().Dispose()));
             File.WriteAllText(Path.Combine(SitesState, "version.txt"), "9.9");
             string offer = null;
             Answering(() => new Form1().Dispose(), box => { offer = MessageText(box); Press(box, "Yes"); });
@@ -57,21 +47,12 @@ namespace Movie_S_P.Tests
             }, answer, answer);
             Assert.That(File.ReadAllText(posted), Is.EqualTo("第2集没有声音\n"));
             Assert.That(messages, Is.EqualTo(new[] { "请先填写内容!", "发送成功,谢谢!" }));
-            IWebProxy sites = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
-            try
+            ThroughProxy("http://127.0.0.1:9", () => Answering(() => Click("buttonItem36"), window =>
             {
-                Answering(() => Click("buttonItem36"), window =>
-                {
-                    Get<TextBox>(window, "textBox1").Text = "意见";
-                    Get<Button>(window, "button1").PerformClick();
-                    window.Close();
-                }, answer);
-            }
-            finally
-            {
-                WebRequest.DefaultWebProxy = sites;
-            }
+                Get<TextBox>(window, "textBox1").Text = "意见";
+                Get<Button>(window, "button1").PerformClick();
+                window.Close();
+            }, answer));
             Assert.That(messages.Last(), Does.Contain("发送失败"));
         }
 
