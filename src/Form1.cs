@@ -20,6 +20,7 @@ namespace Movie_S_P
         public Form1()
         {
             InitializeComponent();
+            Form1_SizeChanged(this, EventArgs.Empty);
             contextMenuStrip1.Renderer = new BlackMenuStripRenderer();
             ribbonControl1.Office2007ColorTable = DevComponents.DotNetBar.Rendering.eOffice2007ColorScheme.Black;
             ribbonBar5.Enabled = false;

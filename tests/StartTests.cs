@@ -78,6 +78,7 @@ namespace Movie_S_P.Tests
         [Test]
         public void PagingBarStaysInTheBottomRightCorner()
         {
+            Assert.That(Get<Bar>(form, "bar1").Location, Is.EqualTo(new Point(form.Width - 160, form.Height - 50)));
             form.Size = new Size(1000, 700);
             Assert.That(Get<Bar>(form, "bar1").Location, Is.EqualTo(new Point(840, 650)));
         }
