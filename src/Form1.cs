@@ -98,7 +98,7 @@ namespace Movie_S_P
                 Regex dr = new Regex(@"<a href=""ftp://([^>].*?)""",
                 RegexOptions.IgnoreCase | RegexOptions.Multiline);
                 MatchCollection dmc = dr.Matches(html);
-                playList = new string[100];
+                playList = new string[dmc.Count];
                 for (int i = 0; i < dmc.Count; i++)
                 {
                     string dtest = dmc[i].Groups[1].Value;
@@ -123,7 +123,7 @@ namespace Movie_S_P
                     Regex dr = new Regex(@"<a href=""ftp://([^>].*?)""",
                     RegexOptions.IgnoreCase | RegexOptions.Multiline);
                     MatchCollection dmc = dr.Matches(html);
-                    playList = new string[100];
+                    playList = new string[dmc.Count];
                     for (int i = 0; i < dmc.Count; i++)
                     {
                         string dtest = dmc[i].Groups[1].Value;
@@ -133,8 +133,10 @@ namespace Movie_S_P
                     }
                     webBrowser2.DocumentText = "<iframe src=\"http://www.moviehub.example/b/dw.htm\" frameBorder=\"0\" width=\"700\" scrolling=\"no\" height=\"100\"></iframe>" + test;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    playList = new string[0];
+                    MessageBox.Show(ex.Message);
                 }
             }
 
@@ -156,7 +158,7 @@ namespace Movie_S_P
                 Regex dr = new Regex(@"<a href=""ftp://([^>].*?)""",
                 RegexOptions.IgnoreCase | RegexOptions.Multiline);
                 MatchCollection dmc = dr.Matches(html);
-                playList = new string[100];
+                playList = new string[dmc.Count];
                 for (int i = 0; i < dmc.Count; i++)
                 {
                     string dtest = dmc[i].Groups[1].Value;
@@ -181,7 +183,7 @@ namespace Movie_S_P
                     Regex dr = new Regex(@"<a href=""ftp://([^>].*?)""",
                     RegexOptions.IgnoreCase | RegexOptions.Multiline);
                     MatchCollection dmc = dr.Matches(html);
-                    playList = new string[100];
+                    playList = new string[dmc.Count];
                     for (int i = 0; i < dmc.Count; i++)
                     {
                         string dtest = dmc[i].Groups[1].Value;
@@ -206,7 +208,7 @@ namespace Movie_S_P
                         Regex dr = new Regex(@"<a href=""ftp://([^>].*?)""",
                         RegexOptions.IgnoreCase | RegexOptions.Multiline);
                         MatchCollection dmc = dr.Matches(html);
-                        playList = new string[100];
+                        playList = new string[dmc.Count];
                         for (int i = 0; i < dmc.Count; i++)
                         {
                             string dtest = dmc[i].Groups[1].Value;
@@ -216,8 +218,10 @@ namespace Movie_S_P
                         }
                         webBrowser2.DocumentText = "<iframe src=\"http://www.moviehub.example/b/dw.htm\" frameBorder=\"0\" width=\"700\" scrolling=\"no\" height=\"100\"></iframe>" + test;
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        playList = new string[0];
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }
@@ -774,8 +778,9 @@ namespace Movie_S_P
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         private void getInfoQ(string url)
@@ -793,7 +798,7 @@ namespace Movie_S_P
                 Regex dr = new Regex(@"""copy_sel"" value=""([^>].*?)"" checked",
                 RegexOptions.IgnoreCase | RegexOptions.Multiline);
                 MatchCollection dmc = dr.Matches(html);
-                playList = new string[500];
+                playList = new string[dmc.Count];
                 for (int i = 0; i < dmc.Count; i++)
                 {
                     string dtest = dmc[i].Groups[1].Value;
@@ -802,9 +807,10 @@ namespace Movie_S_P
                 }
                 webBrowser2.DocumentText = "<iframe src=\"http://www.moviehub.example/b/dw.htm\" frameBorder=\"0\" width=\"700\" scrolling=\"no\" height=\"100\"></iframe>" + test;
             }
-            catch
+            catch (Exception ex)
             {
-
+                playList = new string[0];
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Movie_S_P
@@ -10,6 +11,8 @@ namespace Movie_S_P
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // A page that fails to load is told, and the program goes on (Mono would end it).
+            Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e) { MessageBox.Show(e.Exception.Message); };
             Application.Run(new Form1());
         }
     }
