@@ -45,7 +45,7 @@ namespace Movie_S_P
 
         private void InitializeComponent()
         {
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(PlayInfo));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(PlayInfo));
             this.comboFont = new ComboBoxItem();
             this.comboBoxItem1 = new ComboBoxItem();
             this.panel1 = new Panel();
@@ -57,49 +57,49 @@ namespace Movie_S_P
             this.panel1.SuspendLayout();
             this.panel2.SuspendLayout();
             base.SuspendLayout();
-            this.comboFont.ComboWidth = 0x60;
-            this.comboFont.DropDownHeight = 0x6a;
-            this.comboFont.DropDownWidth = 0xf2;
+            this.comboFont.ComboWidth = 96;
+            this.comboFont.DropDownHeight = 106;
+            this.comboFont.DropDownWidth = 242;
             this.comboFont.Enabled = false;
             this.comboFont.FontCombo = true;
             this.comboFont.ItemHeight = 12;
             this.comboFont.Name = "comboFont";
-            this.comboBoxItem1.ComboWidth = 0x60;
-            this.comboBoxItem1.DropDownHeight = 0x6a;
-            this.comboBoxItem1.DropDownWidth = 0xf2;
+            this.comboBoxItem1.ComboWidth = 96;
+            this.comboBoxItem1.DropDownHeight = 106;
+            this.comboBoxItem1.DropDownWidth = 242;
             this.comboBoxItem1.Enabled = false;
             this.comboBoxItem1.FontCombo = true;
             this.comboBoxItem1.ItemHeight = 12;
             this.comboBoxItem1.Name = "comboBoxItem1";
-            this.panel1.BackgroundImage = manager.GetObject("panel1.BackgroundImage") as Image;
+            this.panel1.BackgroundImage = resources.GetObject("panel1.BackgroundImage") as Image;
             this.panel1.BackgroundImageLayout = ImageLayout.Zoom;
             this.panel1.Controls.Add(this.buttonX1);
             this.panel1.Location = new Point(1, -1);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new Size(0x22b, 0x16);
-            this.panel1.TabIndex = 0x11;
+            this.panel1.Size = new Size(555, 22);
+            this.panel1.TabIndex = 17;
             this.panel1.MouseMove += new MouseEventHandler(this.panel1_MouseMove);
             this.panel1.MouseDown += new MouseEventHandler(this.panel1_MouseDown);
             this.panel1.MouseUp += new MouseEventHandler(this.panel1_MouseUp);
             this.buttonX1.AccessibleRole = AccessibleRole.PushButton;
-            this.buttonX1.Location = new Point(0x1fd, 3);
+            this.buttonX1.Location = new Point(509, 3);
             this.buttonX1.Name = "buttonX1";
-            this.buttonX1.Size = new Size(0x25, 0x13);
+            this.buttonX1.Size = new Size(37, 19);
             this.buttonX1.TabIndex = 0;
             this.buttonX1.Text = "关闭";
             this.buttonX1.Click += new EventHandler(this.buttonX1_Click);
             this.panel2.BackColor = Color.WhiteSmoke;
             this.panel2.Controls.Add(this.label1);
             this.panel2.Controls.Add(this.listViewEx1);
-            this.panel2.Location = new Point(2, 0x15);
+            this.panel2.Location = new Point(2, 21);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new Size(0x22b, 0x135);
-            this.panel2.TabIndex = 0x12;
+            this.panel2.Size = new Size(555, 309);
+            this.panel2.TabIndex = 18;
             this.listViewEx1.BackColor = Color.Lavender;
             this.listViewEx1.Border.Class = "ListViewBorder";
             this.listViewEx1.Columns.AddRange(new ColumnHeader[] { this.columnHeader7 });
             this.listViewEx1.Dock = DockStyle.Fill;
-            this.listViewEx1.Font = new Font("微软雅黑", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
+            this.listViewEx1.Font = new Font("微软雅黑", 9f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.listViewEx1.ForeColor = Color.DarkGreen;
             this.listViewEx1.FullRowSelect = true;
             this.listViewEx1.GridLines = true;
@@ -107,24 +107,24 @@ namespace Movie_S_P
             this.listViewEx1.MultiSelect = false;
             this.listViewEx1.Name = "listViewEx1";
             this.listViewEx1.ShowGroups = false;
-            this.listViewEx1.Size = new Size(0x22b, 0x135);
+            this.listViewEx1.Size = new Size(555, 309);
             this.listViewEx1.TabIndex = 14;
             this.listViewEx1.UseCompatibleStateImageBehavior = false;
             this.listViewEx1.View = View.Details;
             this.listViewEx1.DoubleClick += new EventHandler(this.listViewEx1_DoubleClick);
             this.columnHeader7.Text = "电影地址";
-            this.columnHeader7.Width = 0x73a;
+            this.columnHeader7.Width = 1850;
             this.label1.AutoSize = true;
             this.label1.BackColor = Color.LightSkyBlue;
-            this.label1.Location = new Point(0x192, 7);
+            this.label1.Location = new Point(402, 7);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x4d, 12);
+            this.label1.Size = new Size(77, 12);
             this.label1.TabIndex = 15;
             this.label1.Text = "双击地址操作";
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.SteelBlue;
-            base.ClientSize = new Size(0x22f, 0x14c);
+            base.ClientSize = new Size(559, 332);
             base.Controls.Add(this.panel2);
             base.Controls.Add(this.panel1);
             base.FormBorderStyle = FormBorderStyle.None;
@@ -140,12 +140,12 @@ namespace Movie_S_P
 
         public void makeList(string[] s)
         {
-            int num = 0;
+            int i = 0;
             // Stops at the first null entry, so a partly filled array adds only its leading items.
-            while (num < s.Length && s[num] != null)
+            while (i < s.Length && s[i] != null)
             {
-                this.listViewEx1.Items.Add(s[num]);
-                num++;
+                this.listViewEx1.Items.Add(s[i]);
+                i++;
             }
         }
 
@@ -212,11 +212,7 @@ namespace Movie_S_P
         {
             if (this.blM)
             {
-                Point point = new Point(0, 0) {
-                    X = base.Location.X + (e.X - this.MouseDownX),
-                    Y = base.Location.Y + (e.Y - this.MouseDownY)
-                };
-                base.Location = point;
+                base.Location = new Point(base.Location.X + (e.X - this.MouseDownX), base.Location.Y + (e.Y - this.MouseDownY));
             }
         }
 

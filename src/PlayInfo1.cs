@@ -37,7 +37,7 @@ namespace Movie_S_P
             this.button1 = new Button();
             base.SuspendLayout();
             this.label1.AutoSize = true;
-            this.label1.Font = new Font("微软雅黑", 14f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.label1.Font = new Font("微软雅黑", 14f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.label1.Location = new Point(20, 20);
             this.label1.Name = "label1";
             this.label1.Text = "Movie Search&Play";
