@@ -18,7 +18,7 @@ namespace Movie_S_P
         private ComboBoxItem comboBoxItem1;
         private IContainer components = null;
         public int isDown = 0;
-        public bool blM = false;
+        public bool isDragging = false;
         public bool qvod = false;
         private Panel panel1;
         private Panel panel2;
@@ -198,7 +198,7 @@ namespace Movie_S_P
         {
             if (e.Button == MouseButtons.Left)
             {
-                this.blM = true;
+                this.isDragging = true;
                 this.MouseDownX = e.X;
                 this.MouseDownY = e.Y;
             }
@@ -210,7 +210,7 @@ namespace Movie_S_P
         /// </summary>
         private void panel1_MouseMove(object sender, MouseEventArgs e)
         {
-            if (this.blM)
+            if (this.isDragging)
             {
                 base.Location = new Point(base.Location.X + (e.X - this.MouseDownX), base.Location.Y + (e.Y - this.MouseDownY));
             }
@@ -221,7 +221,7 @@ namespace Movie_S_P
             // Only a left-button release ends the drag, matching the press check.
             if (e.Button == MouseButtons.Left)
             {
-                this.blM = false;
+                this.isDragging = false;
             }
         }
     }
