@@ -254,8 +254,7 @@ namespace Movie_S_P
             pageList = new string[1000];
             for (int i = 0; i < mc1.Count; i++)
             {
-                string urlstr1 = mc1[i].Groups[1].Value;
-                pageList[i] = urlstr1;
+                pageList[i] = mc1[i].Groups[1].Value;
                 pageNum = i;
             }
         }
@@ -287,8 +286,7 @@ namespace Movie_S_P
             pageList = new string[1000];
             for (int i = 0; i < mc1.Count; i++)
             {
-                string urlstr1 = mc1[i].Groups[1].Value;
-                pageList[i] = urlstr1;
+                pageList[i] = mc1[i].Groups[1].Value;
                 pageNum = i;
             }
         }
@@ -728,7 +726,6 @@ namespace Movie_S_P
                 string str = webConect.GetWebContent(url);
                 str = Reg.TrimString(str);
                 currenMenu = url.Substring(0, url.IndexOf("="));
-                string tempStr = url;
                 Regex r = new Regex(@"<a href=""film.asp(.*?)</a></td>"
                 , RegexOptions.IgnoreCase | RegexOptions.Multiline);
                 MatchCollection mc = r.Matches(str);
@@ -760,11 +757,10 @@ namespace Movie_S_P
                 pageNum = pageCount - 1;
                 try
                 {
-                    string str1 = tempStr.Substring(tempStr.IndexOf('&'), tempStr.Length - tempStr.IndexOf("&"));
+                    string str1 = url.Substring(url.IndexOf('&'), url.Length - url.IndexOf("&"));
                     for (int i = 0; i < pageCount; i++)
                     {
-                        string urlstr1 = "=" + (i + 1).ToString() + str1;
-                        pageList[i] = urlstr1;
+                        pageList[i] = "=" + (i + 1).ToString() + str1;
 
                     }
                 }
@@ -772,8 +768,7 @@ namespace Movie_S_P
                 {
                     for (int i = 0; i < pageCount; i++)
                     {
-                        string urlstr1 = "=" + (i + 1).ToString();
-                        pageList[i] = urlstr1;
+                        pageList[i] = "=" + (i + 1).ToString();
 
                     }
                 }
@@ -801,8 +796,7 @@ namespace Movie_S_P
                 playList = new string[dmc.Count];
                 for (int i = 0; i < dmc.Count; i++)
                 {
-                    string dtest = dmc[i].Groups[1].Value;
-                    playList[i] = dtest;
+                    playList[i] = dmc[i].Groups[1].Value;
 
                 }
                 webBrowser2.DocumentText = "<iframe src=\"http://www.moviehub.example/b/dw.htm\" frameBorder=\"0\" width=\"700\" scrolling=\"no\" height=\"100\"></iframe>" + test;
