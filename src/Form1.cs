@@ -321,7 +321,7 @@ namespace Movie_S_P
 
         private void textBoxItem1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (textBoxItem1.TextBox.Text != "" && e.KeyChar == 13)
+            if (textBoxItem1.TextBox.Text != "" && e.KeyChar == (char)Keys.Enter)
             {
                 severNo = 0;
                 bar1.Enabled = false;
@@ -906,7 +906,7 @@ namespace Movie_S_P
 
         private void textBoxItem3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (textBoxItem3.TextBox.Text != "" && e.KeyChar == 13)
+            if (textBoxItem3.TextBox.Text != "" && e.KeyChar == (char)Keys.Enter)
             {
                 currentPage = 0;
                 getListQ("http://www.hiqvod.com/index.asp?pageid=1&keyword=" + System.Web.HttpUtility.UrlEncode(textBoxItem3.TextBox.Text.Trim(), System.Text.Encoding.Default));
